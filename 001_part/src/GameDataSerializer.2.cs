@@ -83,19 +83,19 @@ public sealed partial class GameDataSerializer : TypeModel
         {
             // Field 1 is a varint. A negative int32 is sign-extended and costs ten bytes, while
             // small positives such as 7 take one byte.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.day;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.attend_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
     }
@@ -175,19 +175,19 @@ public sealed partial class GameDataSerializer : TypeModel
         int num = obj.area_team_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.area_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.team_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         float num2 = obj.prob;
@@ -201,7 +201,7 @@ public sealed partial class GameDataSerializer : TypeModel
         num = obj.reward_set;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
     }
@@ -300,7 +300,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int num = obj.item_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         string text = obj.item_id;
@@ -320,25 +320,25 @@ public sealed partial class GameDataSerializer : TypeModel
         num = obj.shop_type;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.ticket;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.number;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.icon_item_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
     }
@@ -465,7 +465,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int num = obj.building_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         string text = obj.name;
@@ -483,13 +483,13 @@ public sealed partial class GameDataSerializer : TypeModel
         num = obj.price;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.required_city_score;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // build_trigger_condition_json is written as a plain string; nothing here parses or checks
@@ -503,13 +503,13 @@ public sealed partial class GameDataSerializer : TypeModel
         num = obj.score;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.team_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         string text4 = obj.operate_name;
@@ -671,31 +671,31 @@ public sealed partial class GameDataSerializer : TypeModel
         int num = obj.building_level_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.building_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.level;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.next_dur;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.required_city_score;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // Null is skipped; an empty string is written and reads back as empty.
@@ -708,13 +708,13 @@ public sealed partial class GameDataSerializer : TypeModel
         num = obj.phase;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.damage;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // Fields 7 to 14 sit next to their cannon_ counterparts at 20 to 23; the two groups are
@@ -722,49 +722,49 @@ public sealed partial class GameDataSerializer : TypeModel
         num = obj.defense;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.speed;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.dexterity;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.max_health;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.max_point;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.max_cost;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.operate_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.add_dur;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // price is field 17 here but field 4 in BuildingData; field numbers are per message type
@@ -772,49 +772,49 @@ public sealed partial class GameDataSerializer : TypeModel
         num = obj.price;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.max_collapse;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.score;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.cannon_phase;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.cannon_damage;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.cannon_dexterity;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.cannon_defense;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.repair_item_index;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // Field 25 is the highest number written; any new field needs a new number, and reusing an
@@ -822,7 +822,7 @@ public sealed partial class GameDataSerializer : TypeModel
         num = obj.repair_quantity;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
     }

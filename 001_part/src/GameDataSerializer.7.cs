@@ -97,15 +97,15 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 			// A field is written only when it is nonzero, so zero costs no bytes. On read, a
 			// missing field leaves whatever the constructor set. Zero survives a round trip only
 			// while the constructor default is also zero.
-			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.count);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.filter);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 	}
 	/// <summary>
@@ -174,19 +174,19 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		if(instance.GetType() != typeof(Model.RewardSetData)) TypeModel.ThrowUnexpectedSubtype(typeof(Model.RewardSetData), instance.GetType());
 		{
 			int num = (int)(instance.reward_set_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.reward_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.value);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			// prob is compared as a float. Negative zero equals 0F, so it is not written and reads
@@ -282,23 +282,23 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		if(instance.GetType() != typeof(Model.ScenarioCharacterData)) TypeModel.ThrowUnexpectedSubtype(typeof(Model.ScenarioCharacterData), instance.GetType());
 		{
 			int num = (int)(instance.scenario_character_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.base_texture_name);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.face1_texture_name);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.face2_texture_name);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.face3_texture_name);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 	}
 	/// <summary>
@@ -385,11 +385,11 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		if(instance.GetType() != typeof(Model.ScenarioData)) TypeModel.ThrowUnexpectedSubtype(typeof(Model.ScenarioData), instance.GetType());
 		{
 			int num = (int)(instance.scenario_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.next_scenario_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			string oref = (string)(instance.name);
@@ -400,21 +400,21 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		{
 			int num = (int)(instance.reward_set);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.event_condition_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.event_condition_value);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			// enable_skip is written as an int32 like the other flags here. Any nonzero value is
 			// stored as given, not reduced to 0 or 1.
 			int num = (int)(instance.enable_skip);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			// The JSON text is stored as an opaque string. Nothing here parses or checks it, so
@@ -432,11 +432,11 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		{
 			int num = (int)(instance.number);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.group);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 	}
 	/// <summary>
@@ -602,23 +602,23 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		if(instance.GetType() != typeof(Model.ScenarioSceneData)) TypeModel.ThrowUnexpectedSubtype(typeof(Model.ScenarioSceneData), instance.GetType());
 		{
 			int num = (int)(instance.scenario_scene_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.scenario_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.sequence);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.scene_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.timing);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 	}
 	/// <summary>
@@ -705,11 +705,11 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		if(instance.GetType() != typeof(Model.SceneData)) TypeModel.ThrowUnexpectedSubtype(typeof(Model.SceneData), instance.GetType());
 		{
 			int num = (int)(instance.scene_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.scene_property_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			string oref = (string)(instance.data);
@@ -801,15 +801,15 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		if(instance.GetType() != typeof(Model.SpecialShopRewardData)) TypeModel.ThrowUnexpectedSubtype(typeof(Model.SpecialShopRewardData), instance.GetType());
 		{
 			int num = (int)(instance.special_shop_item_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.item_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			int num = (int)(instance.quantity);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 	}
 	/// <summary>
@@ -877,7 +877,7 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		if(instance.GetType() != typeof(Model.TargetData)) TypeModel.ThrowUnexpectedSubtype(typeof(Model.TargetData), instance.GetType());
 		{
 			int num = (int)(instance.target_index);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 		{
 			string oref = (string)(instance.name);
@@ -895,7 +895,7 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		{
 			int num = (int)(instance.count);
-			if(num != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt32(num, dest); }
+			if(num != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(num, dest); }
 		}
 	}
 }

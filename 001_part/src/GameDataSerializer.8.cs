@@ -127,7 +127,7 @@ public sealed partial class GameDataSerializer : TypeModel
         // the new instance starts with. The round trip returns 0 only if that starting value is 0.
         if (teamIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Int32 values are written as varints. Small non-negative indexes take one or two
             // bytes, e.g. 300 becomes two bytes. A negative value is sign-extended and always
             // takes ten bytes.
@@ -144,7 +144,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int introReprItemIndex = obj.intro_repr_item_index;
         if (introReprItemIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(introReprItemIndex, dest);
         }
         string introText = obj.intro_text;
@@ -156,7 +156,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int victoryReprItemIndex = obj.victory_repr_item_index;
         if (victoryReprItemIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(victoryReprItemIndex, dest);
         }
         string victoryText = obj.victory_text;
@@ -168,7 +168,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int defeatReprItemIndex = obj.defeat_repr_item_index;
         if (defeatReprItemIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(defeatReprItemIndex, dest);
         }
         string defeatText = obj.defeat_text;
@@ -319,7 +319,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int ticketIndex = obj.ticket_index;
         if (ticketIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(ticketIndex, dest);
         }
         int attendType = obj.attend_type;
@@ -327,7 +327,7 @@ public sealed partial class GameDataSerializer : TypeModel
         // value, so 0 has to be the meaning of "not set" for the round trip to hold.
         if (attendType != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(attendType, dest);
         }
     }
@@ -397,7 +397,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int trainingIndex = obj.training_index;
         if (trainingIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(trainingIndex, dest);
         }
         string name = obj.name;
@@ -411,25 +411,25 @@ public sealed partial class GameDataSerializer : TypeModel
         // bytes on the wire.
         if (trainingSecond != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(trainingSecond, dest);
         }
         int rewardSet = obj.reward_set;
         if (rewardSet != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rewardSet, dest);
         }
         int buildingLevelLimit = obj.building_level_limit;
         if (buildingLevelLimit != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(buildingLevelLimit, dest);
         }
         int refScoreIndex = obj.ref_score_index;
         if (refScoreIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(refScoreIndex, dest);
         }
         string trainingTriggerConditionJson = obj.training_trigger_condition_json;
@@ -449,7 +449,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int buyShopItemIndex = obj.buy_shop_item_index;
         if (buyShopItemIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(buyShopItemIndex, dest);
         }
         int gold = obj.gold;
@@ -457,13 +457,13 @@ public sealed partial class GameDataSerializer : TypeModel
         // zero reward is indistinguishable on the wire from an absent one.
         if (gold != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(gold, dest);
         }
         int rewardExp = obj.reward_exp;
         if (rewardExp != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rewardExp, dest);
         }
     }
@@ -631,19 +631,19 @@ public sealed partial class GameDataSerializer : TypeModel
         int index = obj.index;
         if (index != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(index, dest);
         }
         int travelEventIndex = obj.travel_event_index;
         if (travelEventIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(travelEventIndex, dest);
         }
         int eventIndex = obj.event_index;
         if (eventIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(eventIndex, dest);
         }
         float prob = obj.prob;
@@ -659,19 +659,19 @@ public sealed partial class GameDataSerializer : TypeModel
         int rewardSet = obj.reward_set;
         if (rewardSet != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rewardSet, dest);
         }
         int teamIndex = obj.team_index;
         if (teamIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(teamIndex, dest);
         }
         int victoryRewardSet = obj.victory_reward_set;
         if (victoryRewardSet != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(victoryRewardSet, dest);
         }
         // victory_reward_set2 is a separate field number 8 and is not a continuation of field 7.
@@ -679,7 +679,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int victoryRewardSet2 = obj.victory_reward_set2;
         if (victoryRewardSet2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(victoryRewardSet2, dest);
         }
     }
@@ -809,19 +809,19 @@ public sealed partial class GameDataSerializer : TypeModel
         int weatherIndex = obj.weather_index;
         if (weatherIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(weatherIndex, dest);
         }
         int effectSetIndex = obj.effect_set_index;
         if (effectSetIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(effectSetIndex, dest);
         }
         int effectSetIndex2 = obj.effect_set_index2;
         if (effectSetIndex2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(effectSetIndex2, dest);
         }
         string name = obj.name;
@@ -841,7 +841,7 @@ public sealed partial class GameDataSerializer : TypeModel
         // Moving its number to sit next to the other effect indexes would break existing data.
         if (battleEffectSetIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(battleEffectSetIndex, dest);
         }
     }
@@ -954,13 +954,13 @@ public sealed partial class GameDataSerializer : TypeModel
         int levelIndex = obj.level_index;
         if (levelIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(levelIndex, dest);
         }
         int nextExp = obj.next_exp;
         if (nextExp != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(nextExp, dest);
         }
     }
@@ -1027,7 +1027,7 @@ public sealed partial class GameDataSerializer : TypeModel
         int fieldIndex = obj.field_index;
         if (fieldIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fieldIndex, dest);
         }
         string adventurePrefabName = obj.adventure_prefab_name;

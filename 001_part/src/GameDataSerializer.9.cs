@@ -36,79 +36,79 @@ public sealed partial class GameDataSerializer : TypeModel
 		// absent field; both load as the constructor's value.
 		if (system_item_index != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(system_item_index, writer);
 		}
 		int item_index = item.item_index;
 		if (item_index != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(item_index, writer);
 		}
 		int level = item.level;
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level, writer);
 		}
 		int exp = item.exp;
 		if (exp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(exp, writer);
 		}
 		int damage = item.damage;
 		if (damage != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(damage, writer);
 		}
 		int defense = item.defense;
 		if (defense != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(defense, writer);
 		}
 		int speed = item.speed;
 		if (speed != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(speed, writer);
 		}
 		int dexterity = item.dexterity;
 		if (dexterity != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dexterity, writer);
 		}
 		int health = item.health;
 		if (health != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(health, writer);
 		}
 		int quantity = item.quantity;
 		if (quantity != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(quantity, writer);
 		}
 		int soul = item.soul;
 		if (soul != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(soul, writer);
 		}
 		int max_soul = item.max_soul;
 		if (max_soul != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(max_soul, writer);
 		}
 		int awake = item.awake;
 		if (awake != 0)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(awake, writer);
 		}
 		// A null string is omitted entirely, while an empty string is still written as a
@@ -124,86 +124,86 @@ public sealed partial class GameDataSerializer : TypeModel
 		int ability = item.ability1;
 		if (ability != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ability, writer);
 		}
 		int ability2 = item.ability2;
 		if (ability2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ability2, writer);
 		}
 		int ability3 = item.ability3;
 		if (ability3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ability3, writer);
 		}
 		int ability4 = item.ability4;
 		if (ability4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ability4, writer);
 		}
 		int team_index = item.team_index;
 		if (team_index != 0)
 		{
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(team_index, writer);
 		}
 		int position = item.position;
 		if (position != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(position, writer);
 		}
 		int boss = item.boss;
 		if (boss != 0)
 		{
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(boss, writer);
 		}
 		int add_damage = item.add_damage;
 		if (add_damage != 0)
 		{
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(add_damage, writer);
 		}
 		int add_health = item.add_health;
 		if (add_health != 0)
 		{
-			ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(add_health, writer);
 		}
 		// Likewise equip holds equip1 (field 24); equip2 to equip4 take fields 25 to 27.
 		int equip = item.equip1;
 		if (equip != 0)
 		{
-			ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(equip, writer);
 		}
 		int equip2 = item.equip2;
 		if (equip2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(equip2, writer);
 		}
 		int equip3 = item.equip3;
 		if (equip3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(equip3, writer);
 		}
 		int equip4 = item.equip4;
 		if (equip4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(equip4, writer);
 		}
 		int priority = item.priority;
 		if (priority != 0)
 		{
-			ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(priority, writer);
 		}
 	}
@@ -600,13 +600,13 @@ public sealed partial class GameDataSerializer : TypeModel
 		int item_index = item.item_index;
 		if (item_index != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(item_index, writer);
 		}
 		int thumbnail = item.thumbnail;
 		if (thumbnail != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(thumbnail, writer);
 		}
 	}
@@ -676,43 +676,43 @@ public sealed partial class GameDataSerializer : TypeModel
 		int skill_id = item.skill_id;
 		if (skill_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(skill_id, writer);
 		}
 		int building_index = item.building_index;
 		if (building_index != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(building_index, writer);
 		}
 		int option_id = item.option_id;
 		if (option_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(option_id, writer);
 		}
 		int level = item.level;
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level, writer);
 		}
 		int value = item.value;
 		if (value != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
 		int need_gcp = item.need_gcp;
 		if (need_gcp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(need_gcp, writer);
 		}
 		int need_guild_level = item.need_guild_level;
 		if (need_guild_level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(need_guild_level, writer);
 		}
 		string name = item.name;
@@ -886,13 +886,13 @@ public sealed partial class GameDataSerializer : TypeModel
 		int member_count = item.member_count;
 		if (member_count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(member_count, writer);
 		}
 		int need_gold = item.need_gold;
 		if (need_gold != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(need_gold, writer);
 		}
 	}
@@ -961,19 +961,19 @@ public sealed partial class GameDataSerializer : TypeModel
 		int level_index = item.level_index;
 		if (level_index != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level_index, writer);
 		}
 		int next_exp = item.next_exp;
 		if (next_exp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(next_exp, writer);
 		}
 		int need_gold = item.need_gold;
 		if (need_gold != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(need_gold, writer);
 		}
 	}

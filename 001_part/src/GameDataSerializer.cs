@@ -143,39 +143,39 @@ public sealed partial class GameDataSerializer : TypeModel {
         if (val__ability_index != 0) {
             // The header is (field << 3) | wire type. For field 1 as Varint that is 8, which fits
             // in one byte.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // WriteInt32 stores signed values as plain varints. A value like 300 takes 2 bytes,
             // but any negative value takes 10 bytes, because it is sign-extended to 64 bits.
             ProtoWriter.WriteInt32(val__ability_index, dest);
         }
         int val__category_index = obj.category_index;
         if (val__category_index != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__category_index, dest);
         }
         int val__sequence = obj.sequence;
         if (val__sequence != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__sequence, dest);
         }
         int val__look = obj.look;
         if (val__look != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__look, dest);
         }
         int val__effect_id = obj.effect_id;
         if (val__effect_id != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__effect_id, dest);
         }
         int val__timing = obj.timing;
         if (val__timing != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__timing, dest);
         }
         int val__parts_index = obj.parts_index;
         if (val__parts_index != 0) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__parts_index, dest);
         }
     }
@@ -273,52 +273,52 @@ public sealed partial class GameDataSerializer : TypeModel {
 
         int val__ability_level_index = obj.ability_level_index;
         if (val__ability_level_index != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__ability_level_index, dest);
         }
         int val__ability_index = obj.ability_index;
         if (val__ability_index != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__ability_index, dest);
         }
         int val__ability_property_index = obj.ability_property_index;
         if (val__ability_property_index != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__ability_property_index, dest);
         }
         int val__motion = obj.motion;
         if (val__motion != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__motion, dest);
         }
         int val__effect_set_index = obj.effect_set_index;
         if (val__effect_set_index != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__effect_set_index, dest);
         }
         int val__critical_prob = obj.critical_prob;
         if (val__critical_prob != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__critical_prob, dest);
         }
         int val__extra_prob = obj.extra_prob;
         if (val__extra_prob != 0) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__extra_prob, dest);
         }
         int val__extra_prev_effect_set_index = obj.extra_prev_effect_set_index;
         if (val__extra_prev_effect_set_index != 0) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__extra_prev_effect_set_index, dest);
         }
         int val__extra_next_effect_set_index = obj.extra_next_effect_set_index;
         if (val__extra_next_effect_set_index != 0) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__extra_next_effect_set_index, dest);
         }
         int val__level = obj.level;
         if (val__level != 0) {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__level, dest);
         }
         string val__name = obj.name;
@@ -333,17 +333,17 @@ public sealed partial class GameDataSerializer : TypeModel {
         }
         int val__internal_ability1 = obj.internal_ability1;
         if (val__internal_ability1 != 0) {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__internal_ability1, dest);
         }
         int val__internal_ability2 = obj.internal_ability2;
         if (val__internal_ability2 != 0) {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__internal_ability2, dest);
         }
         int val__internal_ability3 = obj.internal_ability3;
         if (val__internal_ability3 != 0) {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__internal_ability3, dest);
         }
         int val__next_ability = obj.next_ability;
@@ -351,22 +351,22 @@ public sealed partial class GameDataSerializer : TypeModel {
             // From field 16 on, the header needs two bytes. For example, 16 << 3 gives 128, which
             // no longer fits in seven bits. Adding new fields at 16 or above therefore costs one
             // more byte each.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__next_ability, dest);
         }
         int val__rank = obj.rank;
         if (val__rank != 0) {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__rank, dest);
         }
         int val__start_turn_count = obj.start_turn_count;
         if (val__start_turn_count != 0) {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__start_turn_count, dest);
         }
         int val__delay_turn_count = obj.delay_turn_count;
         if (val__delay_turn_count != 0) {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__delay_turn_count, dest);
         }
     }
@@ -565,27 +565,27 @@ public sealed partial class GameDataSerializer : TypeModel {
 
         int val__achievement_index = obj.achievement_index;
         if (val__achievement_index != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__achievement_index, dest);
         }
         int val__number = obj.number;
         if (val__number != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__number, dest);
         }
         int val__use_complete = obj.use_complete;
         if (val__use_complete != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__use_complete, dest);
         }
         int val__use_reset_value = obj.use_reset_value;
         if (val__use_reset_value != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__use_reset_value, dest);
         }
         int val__auto_hide = obj.auto_hide;
         if (val__auto_hide != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__auto_hide, dest);
         }
         // day_timeout is stored as text, not a number, so an empty string and null stay distinct
@@ -597,7 +597,7 @@ public sealed partial class GameDataSerializer : TypeModel {
         }
         int val__ref_score_index = obj.ref_score_index;
         if (val__ref_score_index != 0) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__ref_score_index, dest);
         }
         string val__trigger_complete_json = obj.trigger_complete_json;
@@ -632,17 +632,17 @@ public sealed partial class GameDataSerializer : TypeModel {
         }
         int val__reached_value = obj.reached_value;
         if (val__reached_value != 0) {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__reached_value, dest);
         }
         int val__reward_item_index = obj.reward_item_index;
         if (val__reward_item_index != 0) {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__reward_item_index, dest);
         }
         int val__reward_quantity = obj.reward_quantity;
         if (val__reward_quantity != 0) {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__reward_quantity, dest);
         }
         string val__link = obj.link;
@@ -842,12 +842,12 @@ public sealed partial class GameDataSerializer : TypeModel {
         // Field numbers 1 and 2 must stay fixed for stored data to keep loading.
         int val__map_area_detail_index = obj.map_area_detail_index;
         if (val__map_area_detail_index != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__map_area_detail_index, dest);
         }
         int val__item_index = obj.item_index;
         if (val__item_index != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val__item_index, dest);
         }
     }
