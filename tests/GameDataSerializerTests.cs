@@ -1,8 +1,10 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using Model;
 using ProtoBuf;
@@ -142,10 +144,13 @@ public class GameDataSerializerTests
     [Fact]
     public void RecordsAreReadFromXmlDataRows()
     {
-        var xml = "<ArrayOfData><data item_index=\"5\" name=\"Sword\" rarity=\"1.5\" /></ArrayOfData>";
-        var rows = (List<ItemData>)new XmlSerializer(typeof(List<ItemData>)).Deserialize(new StringReader(xml));
-        ItemData row = Assert.Single(rows);
-        Assert.Equal((5, "Sword", 1.5f), (row.item_index, row.name, row.rarity));
+        Assert.Empty(RecordTypes.SelectMany(type =>
+        {
+            object record = Filled(type, false);
+            var row = new XElement("data", Members(type).Select(member => new XAttribute(member.Name, member.GetValue(record))));
+            var rows = (IList)new XmlSerializer(typeof(List<>).MakeGenericType(type)).Deserialize(new XElement("ArrayOfData", row).CreateReader());
+            return Differences(record, Assert.Single(rows));
+        }));
     }
 
     static bool Enters(DateTime at, Action<MapAreaOpenConditionData> set)
