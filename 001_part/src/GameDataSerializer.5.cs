@@ -9,611 +9,472 @@ public sealed partial class GameDataSerializer : TypeModel {
   /// produces no bytes at all. The tag numbers here and in the matching Read must stay identical,
   /// or old data will load into the wrong fields.
   /// </summary>
-  private static void Write(Model.ItemData a, ProtoBuf.ProtoWriter b) {
+  private static void Write(Model.ItemData obj, ProtoBuf.ProtoWriter dest) {
     // Only the exact ItemData type is accepted. A derived instance would lose its extra members
     // when written, so it is rejected with an exception.
-    if((object)((object)a).GetType() != (object)typeof(Model.ItemData))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.ItemData), ((object)a).GetType());
+    if(obj.GetType() != typeof(Model.ItemData))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.ItemData), obj.GetType());
     // A zero value is skipped, and a reader that does not find the field keeps whatever value its
     // target already holds. A record written with zero therefore reads back as zero only when the
     // target starts at its default.
-    int c = a.item_index;
-    if(c != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(c, b);
-    } else {
+    if(obj.item_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.item_index, dest);
     }
-    int d = a.next_item_index;
-    if(d != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(d, b);
-    } else {
+    if(obj.next_item_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.next_item_index, dest);
     }
-    int e = a.item_type_index;
-    if(e != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(e, b);
-    } else {
+    if(obj.item_type_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.item_type_index, dest);
     }
-    int f = a.item_property_index;
-    if(f != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(f, b);
-    } else {
+    if(obj.item_property_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.item_property_index, dest);
     }
-    int g = a.category_index;
-    if(g != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(g, b);
-    } else {
+    if(obj.category_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.category_index, dest);
     }
-    int h = a.group_index;
-    if(h != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(h, b);
-    } else {
+    if(obj.group_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.group_index, dest);
     }
-    int i = a.grade_index;
-    if(i != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(i, b);
-    } else {
+    if(obj.grade_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.grade_index, dest);
     }
-    int j = a.race_index;
-    if(j != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(j, b);
-    } else {
+    if(obj.race_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.race_index, dest);
     }
-    int k = a.job_index;
-    if(k != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(k, b);
-    } else {
+    if(obj.job_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.job_index, dest);
     }
     // An empty string is still written, since only null is skipped. After a round trip it stays
     // empty and does not turn into null.
-    string l = a.name;
-    if(l == null) {
-    } else {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
-      ProtoBuf.ProtoWriter.WriteString(l, b);
+    if(obj.name != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(obj.name, dest);
     }
-    string m = a.text;
-    if(m == null) {
-    } else {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, b);
-      ProtoBuf.ProtoWriter.WriteString(m, b);
+    if(obj.text != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(obj.text, dest);
     }
-    int n = a.max_quantity;
-    if(n != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(n, b);
-    } else {
+    if(obj.max_quantity != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.max_quantity, dest);
     }
-    int o = a.max_level;
-    if(o != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(o, b);
-    } else {
+    if(obj.max_level != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.max_level, dest);
     }
-    int p = a.max_awake;
-    if(p != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(p, b);
-    } else {
+    if(obj.max_awake != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.max_awake, dest);
     }
-    int q = a.cost;
-    if(q != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(q, b);
-    } else {
+    if(obj.cost != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.cost, dest);
     }
-    // A float is written in Fixed32 form, as four raw bytes, rather than as a varint. The check "r
-    // != 0F" is also true for NaN, so NaN is written. Negative zero compares equal to 0F and is
-    // skipped.
-    float r = a.rarity;
-    if(r != 0F) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Fixed32, b);
-      ProtoBuf.ProtoWriter.WriteSingle(r, b);
-    } else {
+    // A float is written in Fixed32 form, as four raw bytes, rather than as a varint. The check
+    // "obj.rarity != 0F" is also true for NaN, so NaN is written. Negative zero compares equal to
+    // 0F and is skipped.
+    if(obj.rarity != 0F) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Fixed32, dest);
+      ProtoBuf.ProtoWriter.WriteSingle(obj.rarity, dest);
     }
     // This member is stored under tag 17 like any other field. Renaming it does not change the
     // data, but changing its tag does.
-    int s = a._____tmp1;
-    if(s != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(s, b);
-    } else {
+    if(obj._____tmp1 != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj._____tmp1, dest);
     }
-    int t = a.damage;
-    if(t != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(t, b);
-    } else {
+    if(obj.damage != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.damage, dest);
     }
-    int u = a.defense;
-    if(u != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(u, b);
-    } else {
+    if(obj.defense != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.defense, dest);
     }
-    int v = a.speed;
-    if(v != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(v, b);
-    } else {
+    if(obj.speed != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.speed, dest);
     }
-    int w = a.dexterity;
-    if(w != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(w, b);
-    } else {
+    if(obj.dexterity != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.dexterity, dest);
     }
-    int x = a.health;
-    if(x != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(x, b);
-    } else {
+    if(obj.health != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.health, dest);
     }
-    int y = a.ability1;
-    if(y != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(y, b);
-    } else {
+    if(obj.ability1 != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.ability1, dest);
     }
-    int z = a.ability2;
-    if(z != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(z, b);
-    } else {
+    if(obj.ability2 != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.ability2, dest);
     }
-    int aa = a.ability3;
-    if(aa != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(aa, b);
-    } else {
+    if(obj.ability3 != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.ability3, dest);
     }
-    int ab = a.ability4;
-    if(ab != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(ab, b);
-    } else {
+    if(obj.ability4 != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.ability4, dest);
     }
-    int ac = a.ability1_required_level;
-    if(ac != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(ac, b);
-    } else {
+    if(obj.ability1_required_level != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.ability1_required_level, dest);
     }
-    int ad = a.ability2_required_level;
-    if(ad != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(ad, b);
-    } else {
+    if(obj.ability2_required_level != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.ability2_required_level, dest);
     }
-    int ae = a.ability3_required_level;
-    if(ae != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(ae, b);
-    } else {
+    if(obj.ability3_required_level != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.ability3_required_level, dest);
     }
-    int af = a.ability4_required_level;
-    if(af != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(af, b);
-    } else {
+    if(obj.ability4_required_level != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.ability4_required_level, dest);
     }
-    int ag = a.effect_set_index;
-    if(ag != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(ag, b);
-    } else {
+    if(obj.effect_set_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.effect_set_index, dest);
     }
-    int ah = a.enchant_exp;
-    if(ah != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(ah, b);
-    } else {
+    if(obj.enchant_exp != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.enchant_exp, dest);
     }
-    int ai = a.enchant_soul;
-    if(ai != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(ai, b);
-    } else {
+    if(obj.enchant_soul != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.enchant_soul, dest);
     }
-    float aj = a.enchant_ability_prob;
-    if(aj != 0F) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Fixed32, b);
-      ProtoBuf.ProtoWriter.WriteSingle(aj, b);
-    } else {
+    if(obj.enchant_ability_prob != 0F) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Fixed32, dest);
+      ProtoBuf.ProtoWriter.WriteSingle(obj.enchant_ability_prob, dest);
     }
     // The string is written exactly as it is held, with no parsing or reformatting.
-    string ak = a.register_time;
-    if(ak == null) {
-    } else {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.String, b);
-      ProtoBuf.ProtoWriter.WriteString(ak, b);
+    if(obj.register_time != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(obj.register_time, dest);
     }
-    int al = a.character_set_index;
-    if(al != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(al, b);
-    } else {
+    if(obj.character_set_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.character_set_index, dest);
     }
   }
   /// <summary>
   /// Reads ItemData fields until ReadFieldHeader returns zero or less, meaning the end of the
-  /// current message. When a is null, an instance is created lazily by the first field read, or at
-  /// the end if no field arrives. When a is an existing instance, only the fields present in the
-  /// data overwrite it. If a tag appears more than once, the last value wins.
+  /// current message. When obj is null, an instance is created lazily by the first field read, or
+  /// at the end if no field arrives. When obj is an existing instance, only the fields present in
+  /// the data overwrite it. If a tag appears more than once, the last value wins.
   /// </summary>
-  private static Model.ItemData Read(Model.ItemData a, ProtoBuf.ProtoReader b) {
-    int c;
+  private static Model.ItemData Read(Model.ItemData obj, ProtoBuf.ProtoReader source) {
+    int field;
     // Tag 1 is tested first and handled in the final else branch. Every other known tag ends with
     // a continue. Only an unknown tag falls through to SkipField.
-    while((c = b.ReadFieldHeader()) > 0) {
-      if(c != 1) {
-        if(c == 2) {
+    while((field = source.ReadFieldHeader()) > 0) {
+      if(field != 1) {
+        if(field == 2) {
           // NoteObject registers the new instance with the reader right after it is created and
           // before any field is assigned. This same step is repeated in every branch so that
           // whichever field comes first creates the object.
-          if((object)a == null) {
-            Model.ItemData g = new Model.ItemData();
-            ProtoBuf.ProtoReader.NoteObject(g, b);
-            a = g;
+          if(obj == null) {
+            obj = new Model.ItemData();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
           }
           // ReadInt32 takes its encoding from the wire type in the header it has just read. A
           // field sent as Fixed32 is therefore still read correctly.
-          int d = b.ReadInt32();
-          a.next_item_index = d;
+          obj.next_item_index = source.ReadInt32();
           continue;
         } else {
-          if(c == 3) {
-            if((object)a == null) {
-              Model.ItemData i = new Model.ItemData();
-              ProtoBuf.ProtoReader.NoteObject(i, b);
-              a = i;
+          if(field == 3) {
+            if(obj == null) {
+              obj = new Model.ItemData();
+              ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
-            int e = b.ReadInt32();
-            a.item_type_index = e;
+            obj.item_type_index = source.ReadInt32();
             continue;
           } else {
-            if(c == 4) {
-              if((object)a == null) {
-                Model.ItemData j = new Model.ItemData();
-                ProtoBuf.ProtoReader.NoteObject(j, b);
-                a = j;
+            if(field == 4) {
+              if(obj == null) {
+                obj = new Model.ItemData();
+                ProtoBuf.ProtoReader.NoteObject(obj, source);
               }
-              int f = b.ReadInt32();
-              a.item_property_index = f;
+              obj.item_property_index = source.ReadInt32();
               continue;
             } else {
-              if(c == 5) {
-                if((object)a == null) {
-                  Model.ItemData k = new Model.ItemData();
-                  ProtoBuf.ProtoReader.NoteObject(k, b);
-                  a = k;
+              if(field == 5) {
+                if(obj == null) {
+                  obj = new Model.ItemData();
+                  ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                int g = b.ReadInt32();
-                a.category_index = g;
+                obj.category_index = source.ReadInt32();
                 continue;
               } else {
-                if(c == 6) {
-                  if((object)a == null) {
-                    Model.ItemData l = new Model.ItemData();
-                    ProtoBuf.ProtoReader.NoteObject(l, b);
-                    a = l;
+                if(field == 6) {
+                  if(obj == null) {
+                    obj = new Model.ItemData();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                   }
-                  int h = b.ReadInt32();
-                  a.group_index = h;
+                  obj.group_index = source.ReadInt32();
                   continue;
                 } else {
-                  if(c == 7) {
-                    if((object)a == null) {
-                      Model.ItemData m = new Model.ItemData();
-                      ProtoBuf.ProtoReader.NoteObject(m, b);
-                      a = m;
+                  if(field == 7) {
+                    if(obj == null) {
+                      obj = new Model.ItemData();
+                      ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    int i = b.ReadInt32();
-                    a.grade_index = i;
+                    obj.grade_index = source.ReadInt32();
                     continue;
                   } else {
-                    if(c == 8) {
-                      if((object)a == null) {
-                        Model.ItemData n = new Model.ItemData();
-                        ProtoBuf.ProtoReader.NoteObject(n, b);
-                        a = n;
+                    if(field == 8) {
+                      if(obj == null) {
+                        obj = new Model.ItemData();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                       }
-                      int j = b.ReadInt32();
-                      a.race_index = j;
+                      obj.race_index = source.ReadInt32();
                       continue;
                     } else {
-                      if(c == 9) {
-                        if((object)a == null) {
-                          Model.ItemData o = new Model.ItemData();
-                          ProtoBuf.ProtoReader.NoteObject(o, b);
-                          a = o;
+                      if(field == 9) {
+                        if(obj == null) {
+                          obj = new Model.ItemData();
+                          ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int k = b.ReadInt32();
-                        a.job_index = k;
+                        obj.job_index = source.ReadInt32();
                         continue;
                       } else {
-                        if(c == 10) {
-                          if((object)a == null) {
-                            Model.ItemData p = new Model.ItemData();
-                            ProtoBuf.ProtoReader.NoteObject(p, b);
-                            a = p;
+                        if(field == 10) {
+                          if(obj == null) {
+                            obj = new Model.ItemData();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
                           }
-                          string l = b.ReadString();
+                          string name = source.ReadString();
                           // A null result leaves the existing name in place. A present but empty
                           // string does overwrite it.
-                          if(l != null)
-                            a.name = l;
+                          if(name != null)
+                            obj.name = name;
                           continue;
                         } else {
-                          if(c == 11) {
-                            if((object)a == null) {
-                              Model.ItemData q = new Model.ItemData();
-                              ProtoBuf.ProtoReader.NoteObject(q, b);
-                              a = q;
+                          if(field == 11) {
+                            if(obj == null) {
+                              obj = new Model.ItemData();
+                              ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
-                            string m = b.ReadString();
-                            if(m != null)
-                              a.text = m;
+                            string text = source.ReadString();
+                            if(text != null)
+                              obj.text = text;
                             continue;
                           } else {
-                            if(c == 12) {
-                              if((object)a == null) {
-                                Model.ItemData r = new Model.ItemData();
-                                ProtoBuf.ProtoReader.NoteObject(r, b);
-                                a = r;
+                            if(field == 12) {
+                              if(obj == null) {
+                                obj = new Model.ItemData();
+                                ProtoBuf.ProtoReader.NoteObject(obj, source);
                               }
-                              int n = b.ReadInt32();
-                              a.max_quantity = n;
+                              obj.max_quantity = source.ReadInt32();
                               continue;
                             } else {
-                              if(c == 13) {
-                                if((object)a == null) {
-                                  Model.ItemData s = new Model.ItemData();
-                                  ProtoBuf.ProtoReader.NoteObject(s, b);
-                                  a = s;
+                              if(field == 13) {
+                                if(obj == null) {
+                                  obj = new Model.ItemData();
+                                  ProtoBuf.ProtoReader.NoteObject(obj, source);
                                 }
-                                int o = b.ReadInt32();
-                                a.max_level = o;
+                                obj.max_level = source.ReadInt32();
                                 continue;
                               } else {
-                                if(c == 14) {
-                                  if((object)a == null) {
-                                    Model.ItemData t = new Model.ItemData();
-                                    ProtoBuf.ProtoReader.NoteObject(t, b);
-                                    a = t;
+                                if(field == 14) {
+                                  if(obj == null) {
+                                    obj = new Model.ItemData();
+                                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                                   }
-                                  int p = b.ReadInt32();
-                                  a.max_awake = p;
+                                  obj.max_awake = source.ReadInt32();
                                   continue;
                                 } else {
-                                  if(c == 15) {
-                                    if((object)a == null) {
-                                      Model.ItemData u = new Model.ItemData();
-                                      ProtoBuf.ProtoReader.NoteObject(u, b);
-                                      a = u;
+                                  if(field == 15) {
+                                    if(obj == null) {
+                                      obj = new Model.ItemData();
+                                      ProtoBuf.ProtoReader.NoteObject(obj, source);
                                     }
-                                    int q = b.ReadInt32();
-                                    a.cost = q;
+                                    obj.cost = source.ReadInt32();
                                     continue;
                                   } else {
-                                    if(c == 16) {
-                                      if((object)a == null) {
-                                        Model.ItemData v = new Model.ItemData();
-                                        ProtoBuf.ProtoReader.NoteObject(v, b);
-                                        a = v;
+                                    if(field == 16) {
+                                      if(obj == null) {
+                                        obj = new Model.ItemData();
+                                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                                       }
                                       // The field is read as a 32-bit float to match the Fixed32
                                       // form used by Write. The value is not range-checked.
-                                      float r = b.ReadSingle();
-                                      a.rarity = r;
+                                      obj.rarity = source.ReadSingle();
                                       continue;
                                     } else {
-                                      if(c == 17) {
-                                        if((object)a == null) {
-                                          Model.ItemData w = new Model.ItemData();
-                                          ProtoBuf.ProtoReader.NoteObject(w, b);
-                                          a = w;
+                                      if(field == 17) {
+                                        if(obj == null) {
+                                          obj = new Model.ItemData();
+                                          ProtoBuf.ProtoReader.NoteObject(obj, source);
                                         }
-                                        int s = b.ReadInt32();
-                                        a._____tmp1 = s;
+                                        obj._____tmp1 = source.ReadInt32();
                                         continue;
                                       } else {
-                                        if(c == 18) {
-                                          if((object)a == null) {
-                                            Model.ItemData x = new Model.ItemData();
-                                            ProtoBuf.ProtoReader.NoteObject(x, b);
-                                            a = x;
+                                        if(field == 18) {
+                                          if(obj == null) {
+                                            obj = new Model.ItemData();
+                                            ProtoBuf.ProtoReader.NoteObject(obj, source);
                                           }
-                                          int t = b.ReadInt32();
-                                          a.damage = t;
+                                          obj.damage = source.ReadInt32();
                                           continue;
                                         } else {
-                                          if(c == 19) {
-                                            if((object)a == null) {
-                                              Model.ItemData y = new Model.ItemData();
-                                              ProtoBuf.ProtoReader.NoteObject(y, b);
-                                              a = y;
+                                          if(field == 19) {
+                                            if(obj == null) {
+                                              obj = new Model.ItemData();
+                                              ProtoBuf.ProtoReader.NoteObject(obj, source);
                                             }
-                                            int u = b.ReadInt32();
-                                            a.defense = u;
+                                            obj.defense = source.ReadInt32();
                                             continue;
                                           } else {
-                                            if(c == 20) {
-                                              if((object)a == null) {
-                                                Model.ItemData z = new Model.ItemData();
-                                                ProtoBuf.ProtoReader.NoteObject(z, b);
-                                                a = z;
+                                            if(field == 20) {
+                                              if(obj == null) {
+                                                obj = new Model.ItemData();
+                                                ProtoBuf.ProtoReader.NoteObject(obj, source);
                                               }
-                                              int v = b.ReadInt32();
-                                              a.speed = v;
+                                              obj.speed = source.ReadInt32();
                                               continue;
                                             } else {
-                                              if(c == 21) {
-                                                if((object)a == null) {
-                                                  Model.ItemData aa = new Model.ItemData();
-                                                  ProtoBuf.ProtoReader.NoteObject(aa, b);
-                                                  a = aa;
+                                              if(field == 21) {
+                                                if(obj == null) {
+                                                  obj = new Model.ItemData();
+                                                  ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                 }
-                                                int w = b.ReadInt32();
-                                                a.dexterity = w;
+                                                obj.dexterity = source.ReadInt32();
                                                 continue;
                                               } else {
-                                                if(c == 22) {
-                                                  if((object)a == null) {
-                                                    Model.ItemData ab = new Model.ItemData();
-                                                    ProtoBuf.ProtoReader.NoteObject(ab, b);
-                                                    a = ab;
+                                                if(field == 22) {
+                                                  if(obj == null) {
+                                                    obj = new Model.ItemData();
+                                                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                   }
-                                                  int x = b.ReadInt32();
-                                                  a.health = x;
+                                                  obj.health = source.ReadInt32();
                                                   continue;
                                                 } else {
-                                                  if(c == 23) {
-                                                    if((object)a == null) {
-                                                      Model.ItemData ac = new Model.ItemData();
-                                                      ProtoBuf.ProtoReader.NoteObject(ac, b);
-                                                      a = ac;
+                                                  if(field == 23) {
+                                                    if(obj == null) {
+                                                      obj = new Model.ItemData();
+                                                      ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                     }
-                                                    int y = b.ReadInt32();
-                                                    a.ability1 = y;
+                                                    obj.ability1 = source.ReadInt32();
                                                     continue;
                                                   } else {
-                                                    if(c == 24) {
-                                                      if((object)a == null) {
-                                                        Model.ItemData ad = new Model.ItemData();
-                                                        ProtoBuf.ProtoReader.NoteObject(ad, b);
-                                                        a = ad;
+                                                    if(field == 24) {
+                                                      if(obj == null) {
+                                                        obj = new Model.ItemData();
+                                                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                       }
-                                                      int z = b.ReadInt32();
-                                                      a.ability2 = z;
+                                                      obj.ability2 = source.ReadInt32();
                                                       continue;
                                                     } else {
-                                                      if(c == 25) {
-                                                        if((object)a == null) {
-                                                          Model.ItemData ae = new Model.ItemData();
-                                                          ProtoBuf.ProtoReader.NoteObject(ae, b);
-                                                          a = ae;
+                                                      if(field == 25) {
+                                                        if(obj == null) {
+                                                          obj = new Model.ItemData();
+                                                          ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                         }
-                                                        int aa = b.ReadInt32();
-                                                        a.ability3 = aa;
+                                                        obj.ability3 = source.ReadInt32();
                                                         continue;
                                                       } else {
-                                                        if(c == 26) {
-                                                          if((object)a == null) {
-                                                            Model.ItemData af = new Model.ItemData();
-                                                            ProtoBuf.ProtoReader.NoteObject(af, b);
-                                                            a = af;
+                                                        if(field == 26) {
+                                                          if(obj == null) {
+                                                            obj = new Model.ItemData();
+                                                            ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                           }
-                                                          int ab = b.ReadInt32();
-                                                          a.ability4 = ab;
+                                                          obj.ability4 = source.ReadInt32();
                                                           continue;
                                                         } else {
-                                                          if(c == 27) {
-                                                            if((object)a == null) {
-                                                              Model.ItemData ag = new Model.ItemData();
-                                                              ProtoBuf.ProtoReader.NoteObject(ag, b);
-                                                              a = ag;
+                                                          if(field == 27) {
+                                                            if(obj == null) {
+                                                              obj = new Model.ItemData();
+                                                              ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                             }
-                                                            int ac = b.ReadInt32();
-                                                            a.ability1_required_level = ac;
+                                                            obj.ability1_required_level = source.ReadInt32();
                                                             continue;
                                                           } else {
-                                                            if(c == 28) {
-                                                              if((object)a == null) {
-                                                                Model.ItemData ah = new Model.ItemData();
-                                                                ProtoBuf.ProtoReader.NoteObject(ah, b);
-                                                                a = ah;
+                                                            if(field == 28) {
+                                                              if(obj == null) {
+                                                                obj = new Model.ItemData();
+                                                                ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                               }
-                                                              int ad = b.ReadInt32();
-                                                              a.ability2_required_level = ad;
+                                                              obj.ability2_required_level = source.ReadInt32();
                                                               continue;
                                                             } else {
-                                                              if(c == 29) {
-                                                                if((object)a == null) {
-                                                                  Model.ItemData ai = new Model.ItemData();
-                                                                  ProtoBuf.ProtoReader.NoteObject(ai, b);
-                                                                  a = ai;
+                                                              if(field == 29) {
+                                                                if(obj == null) {
+                                                                  obj = new Model.ItemData();
+                                                                  ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                                 }
-                                                                int ae = b.ReadInt32();
-                                                                a.ability3_required_level = ae;
+                                                                obj.ability3_required_level = source.ReadInt32();
                                                                 continue;
                                                               } else {
-                                                                if(c == 30) {
-                                                                  if((object)a == null) {
-                                                                    Model.ItemData aj = new Model.ItemData();
-                                                                    ProtoBuf.ProtoReader.NoteObject(aj, b);
-                                                                    a = aj;
+                                                                if(field == 30) {
+                                                                  if(obj == null) {
+                                                                    obj = new Model.ItemData();
+                                                                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                                   }
-                                                                  int af = b.ReadInt32();
-                                                                  a.ability4_required_level = af;
+                                                                  obj.ability4_required_level = source.ReadInt32();
                                                                   continue;
                                                                 } else {
-                                                                  if(c == 31) {
-                                                                    if((object)a == null) {
-                                                                      Model.ItemData ak = new Model.ItemData();
-                                                                      ProtoBuf.ProtoReader.NoteObject(ak, b);
-                                                                      a = ak;
+                                                                  if(field == 31) {
+                                                                    if(obj == null) {
+                                                                      obj = new Model.ItemData();
+                                                                      ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                                     }
-                                                                    int ag = b.ReadInt32();
-                                                                    a.effect_set_index = ag;
+                                                                    obj.effect_set_index = source.ReadInt32();
                                                                     continue;
                                                                   } else {
-                                                                    if(c == 32) {
-                                                                      if((object)a == null) {
-                                                                        Model.ItemData al = new Model.ItemData();
-                                                                        ProtoBuf.ProtoReader.NoteObject(al, b);
-                                                                        a = al;
+                                                                    if(field == 32) {
+                                                                      if(obj == null) {
+                                                                        obj = new Model.ItemData();
+                                                                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                                       }
-                                                                      int ah = b.ReadInt32();
-                                                                      a.enchant_exp = ah;
+                                                                      obj.enchant_exp = source.ReadInt32();
                                                                       continue;
                                                                     } else {
-                                                                      if(c == 33) {
-                                                                        if((object)a == null) {
-                                                                          Model.ItemData am = new Model.ItemData();
-                                                                          ProtoBuf.ProtoReader.NoteObject(am, b);
-                                                                          a = am;
+                                                                      if(field == 33) {
+                                                                        if(obj == null) {
+                                                                          obj = new Model.ItemData();
+                                                                          ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                                         }
-                                                                        int ai = b.ReadInt32();
-                                                                        a.enchant_soul = ai;
+                                                                        obj.enchant_soul = source.ReadInt32();
                                                                         continue;
                                                                       } else {
-                                                                        if(c == 34) {
-                                                                          if((object)a == null) {
-                                                                            Model.ItemData an = new Model.ItemData();
-                                                                            ProtoBuf.ProtoReader.NoteObject(an, b);
-                                                                            a = an;
+                                                                        if(field == 34) {
+                                                                          if(obj == null) {
+                                                                            obj = new Model.ItemData();
+                                                                            ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                                           }
-                                                                          float aj = b.ReadSingle();
-                                                                          a.enchant_ability_prob = aj;
+                                                                          obj.enchant_ability_prob = source.ReadSingle();
                                                                           continue;
                                                                         } else {
-                                                                          if(c == 35) {
-                                                                            if((object)a == null) {
-                                                                              Model.ItemData ao = new Model.ItemData();
-                                                                              ProtoBuf.ProtoReader.NoteObject(ao, b);
-                                                                              a = ao;
+                                                                          if(field == 35) {
+                                                                            if(obj == null) {
+                                                                              obj = new Model.ItemData();
+                                                                              ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                                             }
-                                                                            string ak = b.ReadString();
-                                                                            if(ak != null)
-                                                                              a.register_time = ak;
+                                                                            string register_time = source.ReadString();
+                                                                            if(register_time != null)
+                                                                              obj.register_time = register_time;
                                                                             continue;
                                                                           } else {
-                                                                            if(c == 36) {
-                                                                              if((object)a == null) {
-                                                                                Model.ItemData ap = new Model.ItemData();
-                                                                                ProtoBuf.ProtoReader.NoteObject(ap, b);
-                                                                                a = ap;
+                                                                            if(field == 36) {
+                                                                              if(obj == null) {
+                                                                                obj = new Model.ItemData();
+                                                                                ProtoBuf.ProtoReader.NoteObject(obj, source);
                                                                               }
-                                                                              int al = b.ReadInt32();
-                                                                              a.character_set_index = al;
+                                                                              obj.character_set_index = source.ReadInt32();
                                                                               continue;
                                                                             }
                                                                           }
@@ -652,222 +513,178 @@ public sealed partial class GameDataSerializer : TypeModel {
         }
       } else {
         // Tag 1 lands here because it is the outer if's negated condition.
-        if((object)a == null) {
-          Model.ItemData h = new Model.ItemData();
-          ProtoBuf.ProtoReader.NoteObject(h, b);
-          a = h;
+        if(obj == null) {
+          obj = new Model.ItemData();
+          ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        int d = b.ReadInt32();
-        a.item_index = d;
+        obj.item_index = source.ReadInt32();
         continue;
       }
       // When an unknown tag is the first thing in the message, the instance is still created
       // before the field is skipped. As a result, the caller always receives a non-null object.
-      if((object)a == null) {
-        Model.ItemData aq = new Model.ItemData();
-        ProtoBuf.ProtoReader.NoteObject(aq, b);
-        a = aq;
+      if(obj == null) {
+        obj = new Model.ItemData();
+        ProtoBuf.ProtoReader.NoteObject(obj, source);
       }
       // SkipField discards an unknown field according to its wire type. This lets data written
       // with newer tags still load, with the extra fields dropped.
-      b.SkipField();
+      source.SkipField();
     }
-    // An empty message returns a new default ItemData when a is null, and returns a unchanged
+    // An empty message returns a new default ItemData when obj is null, and returns obj unchanged
     // otherwise. This method never returns null.
-    if((object)a == null) {
-      Model.ItemData @as = new Model.ItemData();
-      ProtoBuf.ProtoReader.NoteObject(@as, b);
-      a = @as;
+    if(obj == null) {
+      obj = new Model.ItemData();
+      ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
-    return a;
+    return obj;
   }
   /// <summary>
   /// Writes a MapAreaData as tags 1 to 11 in ascending order, using the same rules as ItemData:
   /// zeros and nulls are left out. The tags must stay in step with the MapAreaData Read method.
   /// </summary>
-  private static void Write(Model.MapAreaData a, ProtoBuf.ProtoWriter b) {
+  private static void Write(Model.MapAreaData obj, ProtoBuf.ProtoWriter dest) {
     // A subclass instance is rejected here rather than being written as its base type, which would
     // drop data.
-    if((object)((object)a).GetType() != (object)typeof(Model.MapAreaData))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.MapAreaData), ((object)a).GetType());
-    int c = a.map_area_index;
-    if(c != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(c, b);
-    } else {
+    if(obj.GetType() != typeof(Model.MapAreaData))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.MapAreaData), obj.GetType());
+    if(obj.map_area_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.map_area_index, dest);
     }
-    int d = a.map_index;
-    if(d != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(d, b);
-    } else {
+    if(obj.map_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.map_index, dest);
     }
-    int e = a.area_index;
-    if(e != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(e, b);
-    } else {
+    if(obj.area_index != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.area_index, dest);
     }
-    string f = a.name;
-    if(f == null) {
-    } else {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-      ProtoBuf.ProtoWriter.WriteString(f, b);
+    if(obj.name != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(obj.name, dest);
     }
-    string g = a.text;
-    if(g == null) {
-    } else {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-      ProtoBuf.ProtoWriter.WriteString(g, b);
+    if(obj.text != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(obj.text, dest);
     }
     // The members with one-letter names are stored under tags 6 to 9. Their wire tags, not their
     // names, are what the stored data depends on.
-    int h = a.b;
-    if(h != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(h, b);
-    } else {
+    if(obj.b != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.b, dest);
     }
-    int i = a.s;
-    if(i != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(i, b);
-    } else {
+    if(obj.s != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.s, dest);
     }
-    int j = a.g;
-    if(j != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(j, b);
-    } else {
+    if(obj.g != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.g, dest);
     }
-    int k = a.p;
-    if(k != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(k, b);
-    } else {
+    if(obj.p != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.p, dest);
     }
-    int l = a.p_reward_set;
-    if(l != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(l, b);
-    } else {
+    if(obj.p_reward_set != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.p_reward_set, dest);
     }
-    int m = a.max_rating;
-    if(m != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(m, b);
-    } else {
+    if(obj.max_rating != 0) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.max_rating, dest);
     }
   }
   /// <summary>
   /// Reads MapAreaData fields until the end of the message. It has the same lazy-creation,
   /// overwrite-only-present-fields and last-value-wins behaviour as the ItemData reader.
   /// </summary>
-  private static Model.MapAreaData Read(Model.MapAreaData a, ProtoBuf.ProtoReader b) {
-    int c;
-    while((c = b.ReadFieldHeader()) > 0) {
-      if(c != 1) {
-        if(c == 2) {
-          if((object)a == null) {
-            Model.MapAreaData g = new Model.MapAreaData();
-            ProtoBuf.ProtoReader.NoteObject(g, b);
-            a = g;
+  private static Model.MapAreaData Read(Model.MapAreaData obj, ProtoBuf.ProtoReader source) {
+    int field;
+    while((field = source.ReadFieldHeader()) > 0) {
+      if(field != 1) {
+        if(field == 2) {
+          if(obj == null) {
+            obj = new Model.MapAreaData();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
           }
-          int d = b.ReadInt32();
-          a.map_index = d;
+          obj.map_index = source.ReadInt32();
           continue;
         } else {
-          if(c == 3) {
-            if((object)a == null) {
-              Model.MapAreaData h = new Model.MapAreaData();
-              ProtoBuf.ProtoReader.NoteObject(h, b);
-              a = h;
+          if(field == 3) {
+            if(obj == null) {
+              obj = new Model.MapAreaData();
+              ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
-            int e = b.ReadInt32();
-            a.area_index = e;
+            obj.area_index = source.ReadInt32();
             continue;
           } else {
-            if(c == 4) {
-              if((object)a == null) {
-                Model.MapAreaData i = new Model.MapAreaData();
-                ProtoBuf.ProtoReader.NoteObject(i, b);
-                a = i;
+            if(field == 4) {
+              if(obj == null) {
+                obj = new Model.MapAreaData();
+                ProtoBuf.ProtoReader.NoteObject(obj, source);
               }
-              string f = b.ReadString();
+              string name = source.ReadString();
               // Null leaves the existing name untouched. An empty string replaces it.
-              if(f != null)
-                a.name = f;
+              if(name != null)
+                obj.name = name;
               continue;
             } else {
-              if(c == 5) {
-                if((object)a == null) {
-                  Model.MapAreaData j = new Model.MapAreaData();
-                  ProtoBuf.ProtoReader.NoteObject(j, b);
-                  a = j;
+              if(field == 5) {
+                if(obj == null) {
+                  obj = new Model.MapAreaData();
+                  ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                string g = b.ReadString();
-                if(g != null)
-                  a.text = g;
+                string text = source.ReadString();
+                if(text != null)
+                  obj.text = text;
                 continue;
               } else {
-                if(c == 6) {
-                  if((object)a == null) {
-                    Model.MapAreaData k = new Model.MapAreaData();
-                    ProtoBuf.ProtoReader.NoteObject(k, b);
-                    a = k;
+                if(field == 6) {
+                  if(obj == null) {
+                    obj = new Model.MapAreaData();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                   }
-                  int h = b.ReadInt32();
-                  a.b = h;
+                  obj.b = source.ReadInt32();
                   continue;
                 } else {
-                  if(c == 7) {
-                    if((object)a == null) {
-                      Model.MapAreaData l = new Model.MapAreaData();
-                      ProtoBuf.ProtoReader.NoteObject(l, b);
-                      a = l;
+                  if(field == 7) {
+                    if(obj == null) {
+                      obj = new Model.MapAreaData();
+                      ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    int i = b.ReadInt32();
-                    a.s = i;
+                    obj.s = source.ReadInt32();
                     continue;
                   } else {
-                    if(c == 8) {
-                      if((object)a == null) {
-                        Model.MapAreaData m = new Model.MapAreaData();
-                        ProtoBuf.ProtoReader.NoteObject(m, b);
-                        a = m;
+                    if(field == 8) {
+                      if(obj == null) {
+                        obj = new Model.MapAreaData();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                       }
-                      int j = b.ReadInt32();
-                      a.g = j;
+                      obj.g = source.ReadInt32();
                       continue;
                     } else {
-                      if(c == 9) {
-                        if((object)a == null) {
-                          Model.MapAreaData n = new Model.MapAreaData();
-                          ProtoBuf.ProtoReader.NoteObject(n, b);
-                          a = n;
+                      if(field == 9) {
+                        if(obj == null) {
+                          obj = new Model.MapAreaData();
+                          ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int k = b.ReadInt32();
-                        a.p = k;
+                        obj.p = source.ReadInt32();
                         continue;
                       } else {
-                        if(c == 10) {
-                          if((object)a == null) {
-                            Model.MapAreaData o = new Model.MapAreaData();
-                            ProtoBuf.ProtoReader.NoteObject(o, b);
-                            a = o;
+                        if(field == 10) {
+                          if(obj == null) {
+                            obj = new Model.MapAreaData();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
                           }
-                          int l = b.ReadInt32();
-                          a.p_reward_set = l;
+                          obj.p_reward_set = source.ReadInt32();
                           continue;
                         } else {
-                          if(c == 11) {
-                            if((object)a == null) {
-                              Model.MapAreaData p = new Model.MapAreaData();
-                              ProtoBuf.ProtoReader.NoteObject(p, b);
-                              a = p;
+                          if(field == 11) {
+                            if(obj == null) {
+                              obj = new Model.MapAreaData();
+                              ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
-                            int m = b.ReadInt32();
-                            a.max_rating = m;
+                            obj.max_rating = source.ReadInt32();
                             continue;
                           }
                         }
@@ -881,31 +698,27 @@ public sealed partial class GameDataSerializer : TypeModel {
         }
       } else {
         // Tag 1 is handled in this else branch of the first test.
-        if((object)a == null) {
-          Model.MapAreaData f = new Model.MapAreaData();
-          ProtoBuf.ProtoReader.NoteObject(f, b);
-          a = f;
+        if(obj == null) {
+          obj = new Model.MapAreaData();
+          ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        int d = b.ReadInt32();
-        a.map_area_index = d;
+        obj.map_area_index = source.ReadInt32();
         continue;
       }
       // An unknown tag still forces creation of the instance, then its content is skipped so the
       // fields after it stay aligned.
-      if((object)a == null) {
-        Model.MapAreaData q = new Model.MapAreaData();
-        ProtoBuf.ProtoReader.NoteObject(q, b);
-        a = q;
+      if(obj == null) {
+        obj = new Model.MapAreaData();
+        ProtoBuf.ProtoReader.NoteObject(obj, source);
       }
-      b.SkipField();
+      source.SkipField();
     }
-    // When the message has no fields, a new instance is returned when a was null, and otherwise a
-    // is returned with no fields changed.
-    if((object)a == null) {
-      Model.MapAreaData s = new Model.MapAreaData();
-      ProtoBuf.ProtoReader.NoteObject(s, b);
-      a = s;
+    // When the message has no fields, a new instance is returned when obj was null, and otherwise
+    // obj is returned with no fields changed.
+    if(obj == null) {
+      obj = new Model.MapAreaData();
+      ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
-    return a;
+    return obj;
   }
 }
