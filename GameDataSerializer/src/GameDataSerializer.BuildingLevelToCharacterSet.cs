@@ -315,7 +315,7 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes CardLevelData as tags 1 and 2, the same numbers its Read maps to level_index and
     /// next_exp. An instance with both values at zero writes no bytes at all.
     /// </summary>
-    private static void Write(global::Model.CardLevelData instance, ProtoBuf.ProtoWriter source) {
+    private static void Write(global::Model.CardLevelData instance, ProtoBuf.ProtoWriter dest) {
         // Only the exact declared type is accepted. A subclass would throw here, because this
         // method writes only the fields listed below and anything the subclass added would be
         // silently lost. GetType also requires instance to be non-null.
@@ -328,13 +328,13 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
         if (val0 != (int)0) {
             // A header is (field number << 3) | wire type. For field 1 as a varint that is 0x08,
             // so level_index = 300 is written as 08 AC 02, which is three bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val0, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
         int val1 = instance.next_exp;
         if (val1 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val1, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
     }
     /// <summary>
@@ -388,14 +388,14 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
     /// of them have rate in their names, and Read parses them only as strings, so they must stay
     /// length-delimited.
     /// </summary>
-    private static void Write(global::Model.CharacterAnimationData instance, ProtoBuf.ProtoWriter source) {
+    private static void Write(global::Model.CharacterAnimationData instance, ProtoBuf.ProtoWriter dest) {
         if (((object)instance).GetType() != typeof(global::Model.CharacterAnimationData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.CharacterAnimationData), ((object)instance).GetType());
         }
         int val0 = instance.character_animation_index;
         if (val0 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val0, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
         // A null string is omitted, so it reads back as whatever the target object already holds.
         // An empty string is not null, so it is written as a length-prefixed field of length zero.
@@ -403,62 +403,62 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
             string val1 = instance.name;
             // WireType.String is the length-delimited type. For field 2 the header is (2 << 3) | 2
             // = 0x12, followed by the UTF-8 byte count and then the bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(val1, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
         }
         // damage_rate is stored as text. Any conversion to a number happens outside this
         // serializer.
         if ((object) instance.damage_rate != null) {
             string val2 = instance.damage_rate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(val2, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val2, dest);
         }
         if ((object) instance.add_damage_rate != null) {
             string val3 = instance.add_damage_rate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(val3, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val3, dest);
         }
         // Tags 5 to 12 are plain Int32 values. Zero is omitted on write, so zero is also what a
         // new object holds after reading.
         int val4 = instance.ground_effect;
         if (val4 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val4, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         }
         int val5 = instance.head_effect;
         if (val5 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val5, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
         }
         int val6 = instance.body_effect;
         if (val6 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val6, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
         }
         int val7 = instance.weapon_left_effect;
         if (val7 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val7, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
         }
         int val8 = instance.weapon_right_effect;
         if (val8 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val8, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
         }
         int val9 = instance.shadow_effect;
         if (val9 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val9, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
         }
         int val10 = instance.obj_effect;
         if (val10 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val10, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
         }
         int val11 = instance.proj_effect;
         if (val11 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val11, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
         }
     }
     /// <summary>
@@ -619,31 +619,31 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes CharacterEffectData with tags 1 to 4, and only tag 2 is a string. An all-zero
     /// instance with a null name produces an empty message.
     /// </summary>
-    private static void Write(global::Model.CharacterEffectData instance, ProtoBuf.ProtoWriter source) {
+    private static void Write(global::Model.CharacterEffectData instance, ProtoBuf.ProtoWriter dest) {
         if (((object)instance).GetType() != typeof(global::Model.CharacterEffectData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.CharacterEffectData), ((object)instance).GetType());
         }
         int val0 = instance.character_effect_index;
         if (val0 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val0, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
         if ((object) instance.name != null) {
             string val1 = instance.name;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(val1, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
         }
         // attach_parts is written as a single Int32 varint, whatever meaning the caller gives to
         // its value.
         int val2 = instance.attach_parts;
         if (val2 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val2, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         int val3 = instance.effect_type;
         if (val3 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val3, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
     }
     /// <summary>
@@ -718,19 +718,19 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes CharacterModelData as an index at tag 1 and an optional name at tag 2. Zero and null
     /// are both omitted.
     /// </summary>
-    private static void Write(global::Model.CharacterModelData instance, ProtoBuf.ProtoWriter source) {
+    private static void Write(global::Model.CharacterModelData instance, ProtoBuf.ProtoWriter dest) {
         if (((object)instance).GetType() != typeof(global::Model.CharacterModelData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.CharacterModelData), ((object)instance).GetType());
         }
         int val0 = instance.character_model_index;
         if (val0 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val0, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
         if ((object) instance.name != null) {
             string val1 = instance.name;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(val1, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
         }
     }
     /// <summary>
@@ -785,114 +785,114 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
     /// animationN is written under tag N + 4. For example, animation15 uses tag 19. Any reader of
     /// this data must use the same offset.
     /// </summary>
-    private static void Write(global::Model.CharacterSetData instance, ProtoBuf.ProtoWriter source) {
+    private static void Write(global::Model.CharacterSetData instance, ProtoBuf.ProtoWriter dest) {
         if (((object)instance).GetType() != typeof(global::Model.CharacterSetData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.CharacterSetData), ((object)instance).GetType());
         }
         int val0 = instance.character_set_index;
         if (val0 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val0, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
         if ((object) instance.name != null) {
             string val1 = instance.name;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(val1, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
         }
         // motion, character_model_index and the animation fields are all Int32 varints, and a zero
         // value is left out of the message.
         int val2 = instance.motion;
         if (val2 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val2, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         // This member is written under tag 4 in this type. It is a different tag number from the
         // member with the same name in CharacterModelData.
         int val3 = instance.character_model_index;
         if (val3 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val3, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
         // animation1 is the first of the numbered members. The numbering is contiguous, so
         // inserting a new member here would shift every tag after it.
         int val4 = instance.animation1;
         if (val4 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val4, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         }
         int val5 = instance.animation2;
         if (val5 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val5, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
         }
         int val6 = instance.animation3;
         if (val6 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val6, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
         }
         int val7 = instance.animation4;
         if (val7 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val7, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
         }
         int val8 = instance.animation5;
         if (val8 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val8, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
         }
         int val9 = instance.animation6;
         if (val9 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val9, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
         }
         int val10 = instance.animation7;
         if (val10 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val10, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
         }
         int val11 = instance.animation8;
         if (val11 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val11, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
         }
         int val12 = instance.animation9;
         if (val12 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val12, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val12, dest);
         }
         int val13 = instance.animation10;
         if (val13 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val13, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
         }
         int val14 = instance.animation11;
         if (val14 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val14, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val14, dest);
         }
         // From field 16 upward the header no longer fits in one byte. (16 << 3) | 0 = 128 is
         // encoded as 0x80 0x01, while field 15 gives 120, which is one byte.
         int val15 = instance.animation12;
         if (val15 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val15, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val15, dest);
         }
         int val16 = instance.animation13;
         if (val16 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val16, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val16, dest);
         }
         int val17 = instance.animation14;
         if (val17 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val17, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val17, dest);
         }
         // animation15 is the last field written. Its header is (19 << 3) | 0 = 152, encoded as
         // 0x98 0x01.
         int val18 = instance.animation15;
         if (val18 != (int)0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(val18, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val18, dest);
         }
     }
 }
