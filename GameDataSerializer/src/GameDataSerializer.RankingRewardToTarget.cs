@@ -23,12 +23,12 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 					// merged into it, and fields absent from the data keep their current values.
 					if (instance == null)
 					{
-						object reffedValue = new Model.RankingRewardData();
+						Model.RankingRewardData reffedValue = new Model.RankingRewardData();
 						// NoteObject registers the new object with the reader before its fields
 						// are filled. Reference tracking can then resolve back-references to it
 						// while the row is still being read.
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RankingRewardData)reffedValue;
+						instance = reffedValue;
 					}
 					// If the same field number appears twice, the later value overwrites the
 					// earlier one, so the last one wins.
@@ -37,27 +37,27 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 2:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RankingRewardData();
+						Model.RankingRewardData reffedValue = new Model.RankingRewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RankingRewardData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.reward_item_index = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RankingRewardData();
+						Model.RankingRewardData reffedValue = new Model.RankingRewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RankingRewardData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.pos = source.ReadInt32();
 					continue;
 				case 4:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RankingRewardData();
+						Model.RankingRewardData reffedValue = new Model.RankingRewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RankingRewardData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.rank = source.ReadInt32();
 					continue;
@@ -67,9 +67,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				default:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RankingRewardData();
+						Model.RankingRewardData reffedValue = new Model.RankingRewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RankingRewardData)reffedValue;
+						instance = reffedValue;
 					}
 					// SkipField consumes exactly one field of the wire type given in its header.
 					// The loop therefore stays aligned on the next header even for unknown data.
@@ -81,9 +81,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		// then an object with constructor defaults rather than null.
 		if (instance == null)
 		{
-			object reffedValue = new Model.RankingRewardData();
+			Model.RankingRewardData reffedValue = new Model.RankingRewardData();
 			ProtoReader.NoteObject(reffedValue, source);
-			instance = (Model.RankingRewardData)reffedValue;
+			instance = reffedValue;
 		}
 		return instance;
 	}
@@ -122,36 +122,36 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardData();
+						Model.RewardData reffedValue = new Model.RewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.reward_index = source.ReadInt32();
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardData();
+						Model.RewardData reffedValue = new Model.RewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.count = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardData();
+						Model.RewardData reffedValue = new Model.RewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.filter = source.ReadInt32();
 					continue;
 				default:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardData();
+						Model.RewardData reffedValue = new Model.RewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardData)reffedValue;
+						instance = reffedValue;
 					}
 					source.SkipField();
 					continue;
@@ -159,9 +159,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		if (instance == null)
 		{
-			object reffedValue = new Model.RewardData();
+			Model.RewardData reffedValue = new Model.RewardData();
 			ProtoReader.NoteObject(reffedValue, source);
-			instance = (Model.RewardData)reffedValue;
+			instance = reffedValue;
 		}
 		return instance;
 	}
@@ -210,45 +210,45 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardSetData();
+						Model.RewardSetData reffedValue = new Model.RewardSetData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardSetData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.reward_set_index = source.ReadInt32();
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardSetData();
+						Model.RewardSetData reffedValue = new Model.RewardSetData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardSetData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.reward_index = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardSetData();
+						Model.RewardSetData reffedValue = new Model.RewardSetData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardSetData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.index = source.ReadInt32();
 					continue;
 				case 4:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardSetData();
+						Model.RewardSetData reffedValue = new Model.RewardSetData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardSetData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.value = source.ReadInt32();
 					continue;
 				case 5:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardSetData();
+						Model.RewardSetData reffedValue = new Model.RewardSetData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardSetData)reffedValue;
+						instance = reffedValue;
 					}
 					// ReadSingle pairs with the Fixed32 wire type that Write uses for field 5.
 					// Changing the type of prob on one side only breaks every stored row.
@@ -257,9 +257,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				default:
 					if (instance == null)
 					{
-						object reffedValue = new Model.RewardSetData();
+						Model.RewardSetData reffedValue = new Model.RewardSetData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.RewardSetData)reffedValue;
+						instance = reffedValue;
 					}
 					source.SkipField();
 					continue;
@@ -267,9 +267,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		if (instance == null)
 		{
-			object reffedValue = new Model.RewardSetData();
+			Model.RewardSetData reffedValue = new Model.RewardSetData();
 			ProtoReader.NoteObject(reffedValue, source);
-			instance = (Model.RewardSetData)reffedValue;
+			instance = reffedValue;
 		}
 		return instance;
 	}
@@ -315,54 +315,54 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioCharacterData();
+						Model.ScenarioCharacterData reffedValue = new Model.ScenarioCharacterData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioCharacterData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.scenario_character_index = source.ReadInt32();
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioCharacterData();
+						Model.ScenarioCharacterData reffedValue = new Model.ScenarioCharacterData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioCharacterData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.base_texture_name = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioCharacterData();
+						Model.ScenarioCharacterData reffedValue = new Model.ScenarioCharacterData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioCharacterData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.face1_texture_name = source.ReadInt32();
 					continue;
 				case 4:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioCharacterData();
+						Model.ScenarioCharacterData reffedValue = new Model.ScenarioCharacterData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioCharacterData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.face2_texture_name = source.ReadInt32();
 					continue;
 				case 5:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioCharacterData();
+						Model.ScenarioCharacterData reffedValue = new Model.ScenarioCharacterData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioCharacterData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.face3_texture_name = source.ReadInt32();
 					continue;
 				default:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioCharacterData();
+						Model.ScenarioCharacterData reffedValue = new Model.ScenarioCharacterData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioCharacterData)reffedValue;
+						instance = reffedValue;
 					}
 					source.SkipField();
 					continue;
@@ -370,9 +370,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		if (instance == null)
 		{
-			object reffedValue = new Model.ScenarioCharacterData();
+			Model.ScenarioCharacterData reffedValue = new Model.ScenarioCharacterData();
 			ProtoReader.NoteObject(reffedValue, source);
-			instance = (Model.ScenarioCharacterData)reffedValue;
+			instance = reffedValue;
 		}
 		return instance;
 	}
@@ -453,27 +453,27 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.scenario_index = source.ReadInt32();
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.next_scenario_index = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					{
 						// ReadString hands back the decoded text. The null check means a present
@@ -487,45 +487,45 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 4:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.reward_set = source.ReadInt32();
 					continue;
 				case 5:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.event_condition_index = source.ReadInt32();
 					continue;
 				case 6:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.event_condition_value = source.ReadInt32();
 					continue;
 				case 7:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.enable_skip = source.ReadInt32();
 					continue;
 				case 8:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					{
 						string oref = source.ReadString();
@@ -535,9 +535,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 9:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					{
 						string oref = source.ReadString();
@@ -547,9 +547,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 10:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					{
 						string oref = source.ReadString();
@@ -559,27 +559,27 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 11:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.number = source.ReadInt32();
 					continue;
 				case 12:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.group = source.ReadInt32();
 					continue;
 				default:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioData();
+						Model.ScenarioData reffedValue = new Model.ScenarioData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioData)reffedValue;
+						instance = reffedValue;
 					}
 					source.SkipField();
 					continue;
@@ -587,9 +587,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		if (instance == null)
 		{
-			object reffedValue = new Model.ScenarioData();
+			Model.ScenarioData reffedValue = new Model.ScenarioData();
 			ProtoReader.NoteObject(reffedValue, source);
-			instance = (Model.ScenarioData)reffedValue;
+			instance = reffedValue;
 		}
 		return instance;
 	}
@@ -635,54 +635,54 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioSceneData();
+						Model.ScenarioSceneData reffedValue = new Model.ScenarioSceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioSceneData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.scenario_scene_index = source.ReadInt32();
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioSceneData();
+						Model.ScenarioSceneData reffedValue = new Model.ScenarioSceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioSceneData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.scenario_index = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioSceneData();
+						Model.ScenarioSceneData reffedValue = new Model.ScenarioSceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioSceneData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.sequence = source.ReadInt32();
 					continue;
 				case 4:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioSceneData();
+						Model.ScenarioSceneData reffedValue = new Model.ScenarioSceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioSceneData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.scene_index = source.ReadInt32();
 					continue;
 				case 5:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioSceneData();
+						Model.ScenarioSceneData reffedValue = new Model.ScenarioSceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioSceneData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.timing = source.ReadInt32();
 					continue;
 				default:
 					if (instance == null)
 					{
-						object reffedValue = new Model.ScenarioSceneData();
+						Model.ScenarioSceneData reffedValue = new Model.ScenarioSceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.ScenarioSceneData)reffedValue;
+						instance = reffedValue;
 					}
 					source.SkipField();
 					continue;
@@ -690,9 +690,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		if (instance == null)
 		{
-			object reffedValue = new Model.ScenarioSceneData();
+			Model.ScenarioSceneData reffedValue = new Model.ScenarioSceneData();
 			ProtoReader.NoteObject(reffedValue, source);
-			instance = (Model.ScenarioSceneData)reffedValue;
+			instance = reffedValue;
 		}
 		return instance;
 	}
@@ -734,27 +734,27 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if (instance == null)
 					{
-						object reffedValue = new Model.SceneData();
+						Model.SceneData reffedValue = new Model.SceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.SceneData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.scene_index = source.ReadInt32();
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						object reffedValue = new Model.SceneData();
+						Model.SceneData reffedValue = new Model.SceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.SceneData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.scene_property_index = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						object reffedValue = new Model.SceneData();
+						Model.SceneData reffedValue = new Model.SceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.SceneData)reffedValue;
+						instance = reffedValue;
 					}
 					{
 						string oref = source.ReadString();
@@ -764,9 +764,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 4:
 					if (instance == null)
 					{
-						object reffedValue = new Model.SceneData();
+						Model.SceneData reffedValue = new Model.SceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.SceneData)reffedValue;
+						instance = reffedValue;
 					}
 					{
 						string oref = source.ReadString();
@@ -776,9 +776,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				default:
 					if (instance == null)
 					{
-						object reffedValue = new Model.SceneData();
+						Model.SceneData reffedValue = new Model.SceneData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.SceneData)reffedValue;
+						instance = reffedValue;
 					}
 					source.SkipField();
 					continue;
@@ -786,9 +786,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		if (instance == null)
 		{
-			object reffedValue = new Model.SceneData();
+			Model.SceneData reffedValue = new Model.SceneData();
 			ProtoReader.NoteObject(reffedValue, source);
-			instance = (Model.SceneData)reffedValue;
+			instance = reffedValue;
 		}
 		return instance;
 	}
@@ -825,36 +825,36 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if (instance == null)
 					{
-						object reffedValue = new Model.SpecialShopRewardData();
+						Model.SpecialShopRewardData reffedValue = new Model.SpecialShopRewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.SpecialShopRewardData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.special_shop_item_index = source.ReadInt32();
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						object reffedValue = new Model.SpecialShopRewardData();
+						Model.SpecialShopRewardData reffedValue = new Model.SpecialShopRewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.SpecialShopRewardData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.item_index = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						object reffedValue = new Model.SpecialShopRewardData();
+						Model.SpecialShopRewardData reffedValue = new Model.SpecialShopRewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.SpecialShopRewardData)reffedValue;
+						instance = reffedValue;
 					}
 					instance.quantity = source.ReadInt32();
 					continue;
 				default:
 					if (instance == null)
 					{
-						object reffedValue = new Model.SpecialShopRewardData();
+						Model.SpecialShopRewardData reffedValue = new Model.SpecialShopRewardData();
 						ProtoReader.NoteObject(reffedValue, source);
-						instance = (Model.SpecialShopRewardData)reffedValue;
+						instance = reffedValue;
 					}
 					source.SkipField();
 					continue;
@@ -862,9 +862,9 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		if (instance == null)
 		{
-			object reffedValue = new Model.SpecialShopRewardData();
+			Model.SpecialShopRewardData reffedValue = new Model.SpecialShopRewardData();
 			ProtoReader.NoteObject(reffedValue, source);
-			instance = (Model.SpecialShopRewardData)reffedValue;
+			instance = reffedValue;
 		}
 		return instance;
 	}
