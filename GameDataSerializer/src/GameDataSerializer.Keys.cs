@@ -10,7 +10,7 @@ public sealed partial class GameDataSerializer : TypeModel {
   /// casts the value to that type. A value whose runtime type doesn't fit its key throws
   /// InvalidCastException at the cast.
   /// </summary>
-  protected override void Serialize( int  key, object value, ProtoWriter dest) {
+  protected override void Serialize(int key, object value, ProtoWriter dest) {
     switch(key)
     {
       // Key 0 is the only type outside the Model namespace. All other keys are game table types.
@@ -72,7 +72,7 @@ public sealed partial class GameDataSerializer : TypeModel {
   /// type for its key and handed to Read, so a key paired with an object of another type throws
   /// InvalidCastException. A null value passes the cast and goes to Read unchanged.
   /// </summary>
-  protected override object Deserialize( int key, object value, ProtoReader source) {
+  protected override object Deserialize(int key, object value, ProtoReader source) {
     switch(key)
     {
       // Key 0 reads the local save record. Keeping this key in step with the case in Serialize

@@ -1,7 +1,7 @@
 using System;
-using global::ProtoBuf;
+using ProtoBuf;
 using Model;
-using global::ProtoBuf.Meta;
+using ProtoBuf.Meta;
 public sealed partial class GameDataSerializer : TypeModel
 {
     private static void Write(MapAreaDetailData data, ProtoWriter writer)
